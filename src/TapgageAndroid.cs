@@ -1,0 +1,21 @@
+using UnityEngine;
+
+/// <summary>
+/// Static and stateless: Init keeps nothing for ShowInterstitial to use.
+/// </summary>
+public static class TapgageAndroid
+{
+    
+    /// <param name="appId">Application ID.</param>
+    /// <param name="slotId">Slot ID.</param>
+    public static void Init(string appId, string slotId)
+    {
+    }
+
+
+    public static void ShowInterstitial()
+    {
+    }
+
+   
+}
