@@ -2,6 +2,7 @@ using UnityEngine;
 public class AdunionIns
 {
     private static AdunionIns mInstrance = null;
+    private AndroidJavaClass mAdunion = new AndroidJavaClass("com.adunion.AdunionIns");
 
     public static AdunionIns Instance
     {
@@ -19,23 +20,27 @@ public class AdunionIns
     
     public void InitAdunionInsCs()
     {
+        mAdunion.CallStatic("InitAdunionIns");
     }
 
 
     public void ShowFullScreenAdCs(string adpoint)
     {
+        mAdunion.CallStatic("ShowFullScreenAd", adpoint);
     }
 
     public void ShowBannerAdCs(int position)
     {
-        
+        mAdunion.CallStatic("ShowBannerAd", position);
     }
 
     public void CloseBannerAdCs()
     {
+        mAdunion.CallStatic("CloseBannerAd");
     }
 
     public void DestroyAdsCs()
     {
+        mAdunion.CallStatic("DestroyAds");
     }
 }

@@ -10,11 +10,13 @@ public static class TapgageAndroid
     /// <param name="slotId">Slot ID.</param>
     public static void Init(string appId, string slotId)
     {
+        new AndroidJavaClass("com.tapgage.TapgageAndroid").CallStatic("Init", appId, slotId);
     }
 
 
     public static void ShowInterstitial()
     {
+        new AndroidJavaClass("com.tapgage.TapgageAndroid").CallStatic("ShowInterstitial");
     }
 
    
