@@ -1,7 +1,7 @@
 using UnityEngine;
 public class AdunionIns
 {
-    private static AdunionIns mInstrance = null;
+    private static AdunionIns mInstance = null;
     private AndroidJavaClass mAdunion = new AndroidJavaClass("com.adunion.AdunionIns");
 
     public static AdunionIns Instance
@@ -10,11 +10,11 @@ public class AdunionIns
         {
             // Created on first access to Instance; every later call returns this same shared
             // object.
-            if (mInstrance == null)
+            if (mInstance == null)
             {
-                mInstrance = new AdunionIns();
+                mInstance = new AdunionIns();
             }
-            return mInstrance;
+            return mInstance;
         }
     }
     
